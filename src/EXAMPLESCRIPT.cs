@@ -29,9 +29,6 @@ public class EXAMPLESCRIPT : MonoBehaviour {
 			}
 	}
 
-	/// <summary>
-	/// Public and never called here, so keep its name.
-	/// </summary>
 	public void OnVungleEnd(){
 		VunglePlugin.Toast ("AD Ended");
 	}
